@@ -952,8 +952,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 			}
 			// Passes the fixed arguments 1, 1, 0, 0 to the four-argument overload on the
 			// component.
-			torneTec.PythonIDE.Automation.IPiSelection retVal = ocx.Select(1, 1, 0, 0);
-			return retVal;
+			return ocx.Select(1, 1, 0, 0);
 		}
 
 		public virtual torneTec.PythonIDE.Automation.IPiSelection Select(int rowStart, int columnStart, int rowEnd, int columnEnd)
@@ -964,8 +963,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 			}
 			// Row and column values are passed through unchecked. Validation is left to the
 			// component.
-			torneTec.PythonIDE.Automation.IPiSelection retVal = ocx.Select(rowStart, columnStart, rowEnd, columnEnd);
-			return retVal;
+			return ocx.Select(rowStart, columnStart, rowEnd, columnEnd);
 		}
 
 		public virtual void GoToLine(int line)
@@ -985,8 +983,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				throw new AxHost.InvalidActiveXStateException("Find", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Passes 0 for options.
-			torneTec.PythonIDE.Automation.IPiSelection retVal = ocx.Find(bstrText, 0);
-			return retVal;
+			return ocx.Find(bstrText, 0);
 		}
 
 		public virtual torneTec.PythonIDE.Automation.IPiSelection Find(string bstrText, int options)
@@ -996,8 +993,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				throw new AxHost.InvalidActiveXStateException("Find", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// options is passed through unchanged.
-			torneTec.PythonIDE.Automation.IPiSelection retVal = ocx.Find(bstrText, options);
-			return retVal;
+			return ocx.Find(bstrText, options);
 		}
 
 		public virtual torneTec.PythonIDE.Automation.IPiSelection FindNext()
@@ -1007,8 +1003,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				throw new AxHost.InvalidActiveXStateException("FindNext", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The search state is kept by the component from earlier Find calls.
-			torneTec.PythonIDE.Automation.IPiSelection retVal = ocx.FindNext();
-			return retVal;
+			return ocx.FindNext();
 		}
 
 		public virtual torneTec.PythonIDE.Automation.IPiSelection FindPrevious()
@@ -1017,8 +1012,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 			{
 				throw new AxHost.InvalidActiveXStateException("FindPrevious", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			torneTec.PythonIDE.Automation.IPiSelection retVal = ocx.FindPrevious();
-			return retVal;
+			return ocx.FindPrevious();
 		}
 
 		public virtual string GetLineText(int lineIndex)
@@ -1028,8 +1022,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				throw new AxHost.InvalidActiveXStateException("GetLineText", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// lineIndex is passed through unchecked.
-			string retVal = ocx.GetLineText(lineIndex);
-			return retVal;
+			return ocx.GetLineText(lineIndex);
 		}
 
 		public virtual torneTec.PythonIDE.Automation.IPiSelection SelectAll()
@@ -1038,8 +1031,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 			{
 				throw new AxHost.InvalidActiveXStateException("SelectAll", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			torneTec.PythonIDE.Automation.IPiSelection retVal = ocx.SelectAll();
-			return retVal;
+			return ocx.SelectAll();
 		}
 
 		public virtual void ConvertEOLs(torneTec.PythonIDE.Automation.EndOfLineMode eOLMode)

@@ -36,8 +36,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
             _IPiEditorControlEvents_OnFindDialogRequestedEvent e = new _IPiEditorControlEvents_OnFindDialogRequestedEvent();
             // The handler's result goes back to the editor. Handlers use it to report whether they
             // handled the request, for example by showing their own dialog.
-            bool returnEvent = parent.RaiseOnOnFindDialogRequested(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnFindDialogRequested(parent, e);
         }
 
         /// <summary>
@@ -48,8 +47,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
             _IPiEditorControlEvents_OnContextMenuEvent e = new _IPiEditorControlEvents_OnContextMenuEvent(x, y);
             // A new event object is built for every call, so handlers can keep it without later
             // calls changing its fields.
-            bool returnEvent = parent.RaiseOnOnContextMenu(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnContextMenu(parent, e);
         }
 
         /// <summary>
@@ -58,8 +56,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
         public virtual bool OnFindReplaceDialogRequested()
         {
             _IPiEditorControlEvents_OnFindReplaceDialogRequestedEvent e = new _IPiEditorControlEvents_OnFindReplaceDialogRequestedEvent();
-            bool returnEvent = parent.RaiseOnOnFindReplaceDialogRequested(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnFindReplaceDialogRequested(parent, e);
         }
 
         /// <summary>
@@ -68,8 +65,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
         public virtual bool OnGoToDialogRequested()
         {
             _IPiEditorControlEvents_OnGoToDialogRequestedEvent e = new _IPiEditorControlEvents_OnGoToDialogRequestedEvent();
-            bool returnEvent = parent.RaiseOnOnGoToDialogRequested(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnGoToDialogRequested(parent, e);
         }
 
         /// <summary>
@@ -80,8 +76,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
             _IPiEditorControlEvents_OnMarginClickedEvent e = new _IPiEditorControlEvents_OnMarginClickedEvent(row, column, type);
             // The result is returned to the editor unchanged; the margin type is passed through
             // without checks.
-            bool returnEvent = parent.RaiseOnOnMarginClicked(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnMarginClicked(parent, e);
         }
 
         /// <summary>
@@ -90,8 +85,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
         public virtual bool OnPrint()
         {
             _IPiEditorControlEvents_OnPrintEvent e = new _IPiEditorControlEvents_OnPrintEvent();
-            bool returnEvent = parent.RaiseOnOnPrint(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnPrint(parent, e);
         }
 
         /// <summary>
@@ -100,8 +94,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
         public virtual bool OnPrintPreview()
         {
             _IPiEditorControlEvents_OnPrintPreviewEvent e = new _IPiEditorControlEvents_OnPrintPreviewEvent();
-            bool returnEvent = parent.RaiseOnOnPrintPreview(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnPrintPreview(parent, e);
         }
 
         /// <summary>
@@ -112,8 +105,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
             _IPiEditorControlEvents_OnCaretPosChangedEvent e = new _IPiEditorControlEvents_OnCaretPosChangedEvent(row, column);
             // Caret changes can fire often, and one small object is allocated per call; the
             // handler's bool result goes back to the editor.
-            bool returnEvent = parent.RaiseOnOnCaretPosChanged(parent, e);
-            return returnEvent;
+            return parent.RaiseOnOnCaretPosChanged(parent, e);
         }
 
         /// <summary>
