@@ -338,9 +338,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnFindDialogRequestedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnFindDialogRequestedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnFindDialogRequestedEventHandler)(System.Delegate.Combine(prevHandler, value));
 					// Lock-free subscribe. Read the field, combine it with the new handler, then
@@ -350,7 +348,7 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					// references, so an equal but different delegate still counts as a change. The
 					// same pattern repeats in every add and remove accessor below.
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindDialogRequestedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindDialogRequestedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -362,16 +360,14 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnFindDialogRequestedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnFindDialogRequestedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnFindDialogRequestedEventHandler)(System.Delegate.Remove(prevHandler, value));
 					// Remove is only published if no other thread replaced the list since it was
 					// read. Removing a handler that was never added leaves the list as it is, and
 					// the exchange still succeeds.
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindDialogRequestedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindDialogRequestedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -388,13 +384,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnContextMenuEventHandler tempEvent
-						= evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnContextMenuEventHandler newEvent =
 						(_IPiEditorControlEvents_OnContextMenuEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnContextMenuEventHandler>(ref _IPiEditorControlEvents_OnContextMenuEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnContextMenuEventHandler>(ref _IPiEditorControlEvents_OnContextMenuEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -406,13 +400,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnContextMenuEventHandler tempEvent
-						= evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnContextMenuEventHandler newEvent =
 						(_IPiEditorControlEvents_OnContextMenuEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnContextMenuEventHandler>(ref _IPiEditorControlEvents_OnContextMenuEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnContextMenuEventHandler>(ref _IPiEditorControlEvents_OnContextMenuEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -430,13 +422,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindReplaceDialogRequestedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindReplaceDialogRequestedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -448,13 +438,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindReplaceDialogRequestedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnFindReplaceDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnFindReplaceDialogRequestedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -471,13 +459,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnGoToDialogRequestedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnGoToDialogRequestedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -489,13 +475,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnGoToDialogRequestedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnGoToDialogRequestedEventHandler>(ref _IPiEditorControlEvents_OnGoToDialogRequestedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -512,13 +496,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnMarginClickedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnMarginClickedEventHandler newEvent
 						= (_IPiEditorControlEvents_OnMarginClickedEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnMarginClickedEventHandler>(ref _IPiEditorControlEvents_OnMarginClickedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnMarginClickedEventHandler>(ref _IPiEditorControlEvents_OnMarginClickedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -530,13 +512,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnMarginClickedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnMarginClickedEventHandler newEvent
 						= (_IPiEditorControlEvents_OnMarginClickedEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnMarginClickedEventHandler>(ref _IPiEditorControlEvents_OnMarginClickedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnMarginClickedEventHandler>(ref _IPiEditorControlEvents_OnMarginClickedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -553,13 +533,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnPrintEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnPrintEventHandler newEvent =
 						(_IPiEditorControlEvents_OnPrintEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintEventHandler>(ref _IPiEditorControlEvents_OnPrintEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintEventHandler>(ref _IPiEditorControlEvents_OnPrintEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -571,13 +549,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnPrintEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnPrintEventHandler newEvent =
 						(_IPiEditorControlEvents_OnPrintEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintEventHandler>(ref _IPiEditorControlEvents_OnPrintEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintEventHandler>(ref _IPiEditorControlEvents_OnPrintEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -594,13 +570,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnPrintPreviewEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnPrintPreviewEventHandler newEvent
 						= (_IPiEditorControlEvents_OnPrintPreviewEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintPreviewEventHandler>(ref _IPiEditorControlEvents_OnPrintPreviewEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintPreviewEventHandler>(ref _IPiEditorControlEvents_OnPrintPreviewEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -612,13 +586,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnPrintPreviewEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnPrintPreviewEventHandler newEvent
 						= (_IPiEditorControlEvents_OnPrintPreviewEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintPreviewEventHandler>(ref _IPiEditorControlEvents_OnPrintPreviewEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnPrintPreviewEventHandler>(ref _IPiEditorControlEvents_OnPrintPreviewEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -635,13 +607,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnCaretPosChangedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnCaretPosChangedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnCaretPosChangedEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnCaretPosChangedEventHandler>(ref _IPiEditorControlEvents_OnCaretPosChangedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnCaretPosChangedEventHandler>(ref _IPiEditorControlEvents_OnCaretPosChangedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -653,13 +623,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnCaretPosChangedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnCaretPosChangedEventHandler
 						newEvent = (_IPiEditorControlEvents_OnCaretPosChangedEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnCaretPosChangedEventHandler>(ref _IPiEditorControlEvents_OnCaretPosChangedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnCaretPosChangedEventHandler>(ref _IPiEditorControlEvents_OnCaretPosChangedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -676,13 +644,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnModifiedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnModifiedEventHandler newEvent = (
 						_IPiEditorControlEvents_OnModifiedEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnModifiedEventHandler>(ref _IPiEditorControlEvents_OnModifiedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnModifiedEventHandler>(ref _IPiEditorControlEvents_OnModifiedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -694,13 +660,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnModifiedEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnModifiedEventHandler newEvent = (
 						_IPiEditorControlEvents_OnModifiedEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnModifiedEventHandler>(ref _IPiEditorControlEvents_OnModifiedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnModifiedEventHandler>(ref _IPiEditorControlEvents_OnModifiedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -716,12 +680,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				EventHandler prevHandler;
 				do
 				{
-					EventHandler tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					EventHandler newEvent =
 						(EventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnSetFocusEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnSetFocusEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -732,12 +695,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				EventHandler prevHandler;
 				do
 				{
-					EventHandler tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					EventHandler newEvent =
 						(EventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnSetFocusEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnSetFocusEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -753,12 +715,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				EventHandler prevHandler;
 				do
 				{
-					EventHandler tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					EventHandler newEvent =
 						(EventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnKillFocusEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnKillFocusEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -769,12 +730,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				EventHandler prevHandler;
 				do
 				{
-					EventHandler tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					EventHandler newEvent =
 						(EventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnKillFocusEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnKillFocusEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -791,13 +751,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnHelpRequiredEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnHelpRequiredEventHandler
 						newEvent = (_IPiEditorControlEvents_OnHelpRequiredEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnHelpRequiredEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnHelpRequiredEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -809,13 +767,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnHelpRequiredEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnHelpRequiredEventHandler
 						newEvent = (_IPiEditorControlEvents_OnHelpRequiredEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnHelpRequiredEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnHelpRequiredEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -832,13 +788,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler
 						newEvent = (_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnKeywordHelpRequiredEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnKeywordHelpRequiredEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -850,13 +804,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler
 						newEvent = (_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnKeywordHelpRequiredEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnKeywordHelpRequiredEventHandler>(ref _IPiEditorControlEvents_OnKeywordHelpRequiredEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -873,13 +825,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnDoubleClickEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnDoubleClickEventHandler newEvent
 						= (_IPiEditorControlEvents_OnDoubleClickEventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnDoubleClickEventHandler>(ref _IPiEditorControlEvents_OnDoubleClickEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnDoubleClickEventHandler>(ref _IPiEditorControlEvents_OnDoubleClickEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -891,13 +841,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 					prevHandler;
 				do
 				{
-					_IPiEditorControlEvents_OnDoubleClickEventHandler
-						tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					_IPiEditorControlEvents_OnDoubleClickEventHandler newEvent
 						= (_IPiEditorControlEvents_OnDoubleClickEventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnDoubleClickEventHandler>(ref _IPiEditorControlEvents_OnDoubleClickEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<_IPiEditorControlEvents_OnDoubleClickEventHandler>(ref _IPiEditorControlEvents_OnDoubleClickEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -913,12 +861,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				EventHandler prevHandler;
 				do
 				{
-					EventHandler tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					EventHandler newEvent =
 						(EventHandler)(System.Delegate.Combine(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnCommandStateChangedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnCommandStateChangedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
@@ -929,12 +876,11 @@ namespace AxdSPACE.SyroRaEditorControlAutomationLib3
 				EventHandler prevHandler;
 				do
 				{
-					EventHandler tempEvent = evnt;
-					prevHandler = tempEvent;
+					prevHandler = evnt;
 					EventHandler newEvent =
 						(EventHandler)(System.Delegate.Remove(prevHandler, value));
 					evnt = 
-						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnCommandStateChangedEvent, newEvent, tempEvent);
+						System.Threading.Interlocked.CompareExchange<EventHandler>(ref _IPiEditorControlEvents_OnCommandStateChangedEvent, newEvent, prevHandler);
 				}
 				while ((object) evnt != (object) prevHandler);
 			}
